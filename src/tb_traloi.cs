@@ -44,8 +44,8 @@ namespace ThiTrucTuyenEvnoRia.Datacontex
             string sql = "SELECT * from tb_traloi where sodudoan = @sododoan";
             using (var connection = dcThiTrucTuyen.ConnectWithParallel())
             {
-                var orders = connection.Query<tb_traloi>(sql, new { sododoan }).ToList();
-                if (orders.Any())
+                var answers = connection.Query<tb_traloi>(sql, new { sododoan }).ToList();
+                if (answers.Any())
                 {
                     return false;
                 }
